@@ -16,9 +16,7 @@ void Update()
 if (transform.position.y < 0)
 
 {
-// Post-increment returns the old count, so the fourth kill yields 3.
-xxm = GameObject.Find("Main Camera").GetComponent<sheji>().KillCount++;
-// Because of the old count, the win fires on the 22nd kill.
+xxm = ++GameObject.Find("Main Camera").GetComponent<sheji>().KillCount;
 if(xxm>20){
 
 GameObject.Find("wenzi").GetComponent<Text>().text="恭喜过关！";
