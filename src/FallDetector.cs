@@ -4,7 +4,7 @@ using UnityEngine.UI;
 public class FallDetector : MonoBehaviour
 {
 int sd;
-int xxm;
+int kills;
 void Start()
 {
 
@@ -16,8 +16,8 @@ void Update()
 if (transform.position.y < 0)
 
 {
-xxm = ++GameObject.Find("Main Camera").GetComponent<sheji>().KillCount;
-if(xxm>20){
+kills = ++GameObject.Find("Main Camera").GetComponent<sheji>().KillCount;
+if(kills>20){
 
 GameObject.Find("wenzi").GetComponent<Text>().text="恭喜过关！";
 

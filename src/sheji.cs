@@ -23,12 +23,12 @@ void Start()
 void Update()
 {
 // 控制火炮的水平移动
-float translation1 = Input.GetAxis("Horizontal") * Time.deltaTime * speed;
+float translationX = Input.GetAxis("Horizontal") * Time.deltaTime * speed;
 //控制火炮的前后移动
-float translation2 = Input.GetAxis("Vertical") * Time.deltaTime * speed;
+float translationZ = Input.GetAxis("Vertical") * Time.deltaTime * speed;
 
 // move the position of firearms
-transform.Translate(translation1, 0, translation2);
+transform.Translate(translationX, 0, translationZ);
 
 // 增加发射功能
 if (Input.GetButtonDown("Fire1"))
