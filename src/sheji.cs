@@ -55,8 +55,8 @@ if (Input.GetKey(KeyCode.C))
 transform.Rotate(25 * Time.deltaTime, 0, 0);
 // 控制火炮的上下移动
 if (Input.GetKey(KeyCode.H))
-transform.Translate(0, 5 * Time.deltaTime, 0);
+transform.Translate(0, speed * Time.deltaTime, 0);
 if (Input.GetKey(KeyCode.J))
-transform.Translate(0, -5 * Time.deltaTime, 0);
+transform.Translate(0, -speed * Time.deltaTime, 0);
 }
 }
