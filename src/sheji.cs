@@ -35,8 +35,7 @@ if (Input.GetButtonDown("Fire1"))
 {
 // Each projectile is spawned at the cannon's pose, so it fires along the current aim.
 Transform clone = Instantiate(newobject, transform.position,transform.rotation);
-Vector3 force;
-force = transform.TransformDirection(Vector3.forward);
+Vector3 force = transform.TransformDirection(Vector3.forward);
 // The prefab must carry a Rigidbody or this throws; force is 2800 along local forward.
 clone.GetComponent<Rigidbody>().AddForce(force * 2800);
 num++;
